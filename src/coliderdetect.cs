@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class coliderdetect : MonoBehaviour
+{
+	public static int score;
+}

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class cubedescript : MonoBehaviour
+{
+	public static int detector;
+}
